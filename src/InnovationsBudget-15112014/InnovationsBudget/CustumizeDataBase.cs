@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using InnCodeName;
 using Ini;
-using Security;
 using System.IO;
 
 
