@@ -48,10 +48,12 @@ namespace InnovationsBudget
             {
                 return;
             }
-            string sqlquery1 = "SELECT DISTINCT(GroupBox) FROM ExpensesGroup";
-            string sqlquery1E = "SELECT DISTINCT(Category) FROM ExpensesGroup";
-            InnovationsCode.FillComboBox(GroupComboBox, database, sqlquery1, count);
-            InnovationsCode.CoolFillTextBox(CoolCategoryBox, database, sqlquery1E);
+            FillGroupCategory();
+            InnovationsCode.FillComboBox(MarketCombo, database, "SELECT Name FROM MarketTabele", count);
+            MarketCombo.Items.Add("Add New Market...");
+            InnovationsCode.FillTextBox(PruductText, database, "SELECT Name FROM ProductTabele");
+            InnovationsCode.FillTextBox(CompanyText, database, "SELECT Name FROM CompanyTabele");
+            RepeatCombo.Text = "No";
 
             //first run: import of the default groups and categories
             if (ini.IniReadValue("DEFAULT", "DefaultRun") != "1")
@@ -62,6 +64,176 @@ namespace InnovationsBudget
                 DW.Show();
             }
         }
+
+        #region NewRecord
+
+        private string TableName()
+        {
+            if (ExpensesButton.Checked == true)
+            {
+                return "ExpensesGroup";
+            }
+            return "IncomeGroup";
+        }
+
+        private void FillGroupCategory()
+        {
+            string sqlquery1 = "SELECT DISTINCT(GroupBox) FROM " + TableName();
+            string sqlquery1E = "SELECT DISTINCT(Category) FROM " + TableName();
+            InnovationsCode.FillComboBox(GroupComboBox, database, sqlquery1, count);
+            InnovationsCode.CoolFillTextBox(CoolCategoryBox, database, sqlquery1E);
+        }
+
+        private void StatusButton_CheckedChanged(object sender, EventArgs e)
+        {
+            if (((RadioButton)sender).Checked == true)
+            {
+                FillGroupCategory();
+            }
+        }
+
+        private void CoolCategoryBox_Leave(object sender, EventArgs e)
+        {
+            OleDbCommand command = database.CreateCommand();
+            command.CommandText = "SELECT GroupBox,Units FROM " + TableName() + " WHERE Category=?";
+            command.Parameters.AddWithValue("Category", CoolCategoryBox.Text);
+            OleDbDataAdapter adapter = new OleDbDataAdapter(command);
+            DataTable table = new DataTable();
+            adapter.Fill(table);
+            if (table.Rows.Count > 0)
+            {
+                GroupComboBox.Text = table.Rows[0]["GroupBox"].ToString();
+                UnitsLabel.Text = table.Rows[0]["Units"].ToString();
+            }
+        }
+
+        private void OpenMarketForm(string DiffItemAdd)
+        {
+            MarketForm MF = new MarketForm();
+            MF.DiffItemAdd = DiffItemAdd;
+            MF.MarketCombo = MarketCombo;
+            MF.PruductText = PruductText;
+            MF.CompanyText = CompanyText;
+            MF.count = count;
+            MF.ShowDialog();
+        }
+
+        private void MarketCombo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (MarketCombo.Text == "Add New Market...")
+            {
+                MarketCombo.SelectedIndex = -1;
+                OpenMarketForm("Market");
+            }
+        }
+
+        private void AddProductButton_Click(object sender, EventArgs e)
+        {
+            OpenMarketForm("Product");
+        }
+
+        private void AddCompanyButton_Click(object sender, EventArgs e)
+        {
+            OpenMarketForm("Company");
+        }
+
+        private void AddButton_Click(object sender, EventArgs e)
+        {
+            decimal Qty, PriceUnit;
+            if (CoolCategoryBox.Text == "")
+            {
+                MessageBox.Show("Please fill category box!", "Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            if (!decimal.TryParse(QtyBox.Text, out Qty) || !decimal.TryParse(PriceUnitBox.Text, out PriceUnit))
+            {
+                MessageBox.Show("Please fill quantity and price with numbers!", "Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            string StatusTrans = "Income";
+            if (ExpensesButton.Checked == true)
+            {
+                StatusTrans = "Expenses";
+            }
+            string Market = "";
+            if (MarketCombo.SelectedIndex != -1)
+            {
+                Market = MarketCombo.Text;
+            }
+            string sqlsatBase = "SELECT ID,Month,ShortForm,Days,Season FROM MonthBase";
+            DataTable MonthBase = InnovationsCode.MonthBaseTable(database, sqlsatBase);
+            DateTime DataRec = DataTimePicker.Value.Date;
+
+            string sqlsatMain = "INSERT INTO InnBudget(DayBox,MonthText,SesoneBox,DataTimeBox,Category,GroupComboBox,Market,Notes,QtyBox,PriceUnit,Price,StatusTrans,UnitsLabel) VALUES(?,?,?,?,?,?,?,?,?,?,?,?,?);";
+            if (RepeatCombo.Text != "No")
+            {
+                sqlsatMain = "INSERT INTO InnBudgetR(DayBox,MonthText,SesoneBox,DataTimeBox,Category,GroupComboBox,Market,Notes,QtyBox,PriceUnit,Price,StatusTrans,UnitsLabel,DayCheck,StatusChack) VALUES(?,?,?,?,?,?,?,?,?,?,?,?,?,?,?);";
+            }
+            OleDbCommand commandInsert = new OleDbCommand();
+            commandInsert.CommandText = sqlsatMain;
+            commandInsert.Connection = database;
+            commandInsert.Parameters.AddWithValue("DayBox", DataRec.Day.ToString());
+            commandInsert.Parameters.AddWithValue("MonthText", MonthBase.Rows[DataRec.Month - 1]["Month"].ToString() + "," + DataRec.Year.ToString());
+            commandInsert.Parameters.AddWithValue("SesoneBox", MonthBase.Rows[DataRec.Month - 1]["Season"].ToString());
+            commandInsert.Parameters.AddWithValue("DataTimeBox", DataRec.ToShortDateString());
+            commandInsert.Parameters.AddWithValue("Category", CoolCategoryBox.Text);
+            commandInsert.Parameters.AddWithValue("GroupComboBox", GroupComboBox.Text);
+            commandInsert.Parameters.AddWithValue("Market", Market);
+            commandInsert.Parameters.AddWithValue("Notes", NotesBox.Text);
+            commandInsert.Parameters.AddWithValue("QtyBox", QtyBox.Text);
+            commandInsert.Parameters.AddWithValue("PriceUnit", PriceUnitBox.Text);
+            commandInsert.Parameters.AddWithValue("Price", (Qty * PriceUnit).ToString());
+            commandInsert.Parameters.AddWithValue("StatusTrans", StatusTrans);
+            commandInsert.Parameters.AddWithValue("UnitsLabel", UnitsLabel.Text);
+            if (RepeatCombo.Text != "No")
+            {
+                commandInsert.Parameters.AddWithValue("DayCheck", RepeatCombo.Text);
+                commandInsert.Parameters.AddWithValue("StatusChack", RepeatCombo.Text == "Once" ? "N" : "R");
+            }
+            try
+            {
+                commandInsert.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+
+            //market price for the market comparation
+            if (StatusTrans == "Expenses" && Market != "" && PruductText.Text != "")
+            {
+                string sqlsatMarket = "INSERT INTO MarketTabeleComparation(MarketName,Product,Company,PC,PriceUnit,unit) VALUES(?,?,?,?,?,?);";
+                OleDbCommand commandMarket = new OleDbCommand();
+                commandMarket.CommandText = sqlsatMarket;
+                commandMarket.Connection = database;
+                commandMarket.Parameters.AddWithValue("MarketName", Market);
+                commandMarket.Parameters.AddWithValue("Product", PruductText.Text);
+                commandMarket.Parameters.AddWithValue("Company", CompanyText.Text);
+                commandMarket.Parameters.AddWithValue("PC", (PruductText.Text + " " + CompanyText.Text).Trim());
+                commandMarket.Parameters.AddWithValue("PriceUnit", PriceUnitBox.Text);
+                commandMarket.Parameters.AddWithValue("unit", UnitsLabel.Text);
+                try
+                {
+                    commandMarket.ExecuteNonQuery();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+            }
+
+            CoolCategoryBox.Text = "";
+            QtyBox.Text = "";
+            PriceUnitBox.Text = "";
+            NotesBox.Text = "";
+            PruductText.Text = "";
+            CompanyText.Text = "";
+            UnitsLabel.Text = "";
+            MarketCombo.SelectedIndex = -1;
+            RepeatCombo.Text = "No";
+        }
+
+        #endregion
 
         #region Menu
 
