@@ -26,6 +26,11 @@ namespace InnovationsBudget
         private System.Windows.Forms.Label GroupLabel;
         public Femiani.Forms.UI.Input.CoolTextBox CoolCategoryBox;
         public System.Windows.Forms.ComboBox GroupComboBox;
+        public System.Windows.Forms.ComboBox YearCombo;
+        public System.Windows.Forms.ComboBox MonthComboBox;
+        public System.Windows.Forms.DataGridView MainGridView;
+        private System.Windows.Forms.Label RecurringLabel;
+        public System.Windows.Forms.DataGridView ReccuringGrid;
         private System.Windows.Forms.RadioButton ExpensesButton;
         private System.Windows.Forms.RadioButton IncomeButton;
         public System.Windows.Forms.DateTimePicker DataTimePicker;
@@ -105,7 +110,14 @@ namespace InnovationsBudget
             this.RepeatLabel = new System.Windows.Forms.Label();
             this.RepeatCombo = new System.Windows.Forms.ComboBox();
             this.AddButton = new System.Windows.Forms.Button();
+            this.YearCombo = new System.Windows.Forms.ComboBox();
+            this.MonthComboBox = new System.Windows.Forms.ComboBox();
+            this.MainGridView = new System.Windows.Forms.DataGridView();
+            this.RecurringLabel = new System.Windows.Forms.Label();
+            this.ReccuringGrid = new System.Windows.Forms.DataGridView();
             this.menuStrip1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.MainGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ReccuringGrid)).BeginInit();
             this.RecordGroup.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -280,6 +292,7 @@ namespace InnovationsBudget
             this.DataTimePicker.Name = "DataTimePicker";
             this.DataTimePicker.Size = new System.Drawing.Size(180, 20);
             this.DataTimePicker.TabIndex = 2;
+            this.DataTimePicker.ValueChanged += new System.EventHandler(this.DataTimePicker_ValueChanged);
             // 
             // QtyLabel
             // 
@@ -440,12 +453,67 @@ namespace InnovationsBudget
             this.AddButton.UseVisualStyleBackColor = true;
             this.AddButton.Click += new System.EventHandler(this.AddButton_Click);
             // 
+            // YearCombo
+            // 
+            this.YearCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.YearCombo.FormattingEnabled = true;
+            this.YearCombo.Location = new System.Drawing.Point(330, 35);
+            this.YearCombo.Name = "YearCombo";
+            this.YearCombo.Size = new System.Drawing.Size(80, 21);
+            this.YearCombo.TabIndex = 2;
+            this.YearCombo.SelectedIndexChanged += new System.EventHandler(this.MonthYear_SelectedIndexChanged);
+            // 
+            // MonthComboBox
+            // 
+            this.MonthComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.MonthComboBox.FormattingEnabled = true;
+            this.MonthComboBox.Location = new System.Drawing.Point(416, 35);
+            this.MonthComboBox.Name = "MonthComboBox";
+            this.MonthComboBox.Size = new System.Drawing.Size(120, 21);
+            this.MonthComboBox.TabIndex = 3;
+            this.MonthComboBox.SelectedIndexChanged += new System.EventHandler(this.MonthYear_SelectedIndexChanged);
+            // 
+            // MainGridView
+            // 
+            this.MainGridView.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.MainGridView.BackgroundColor = System.Drawing.Color.White;
+            this.MainGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.MainGridView.Location = new System.Drawing.Point(330, 62);
+            this.MainGridView.Name = "MainGridView";
+            this.MainGridView.RowHeadersVisible = false;
+            this.MainGridView.Size = new System.Drawing.Size(642, 260);
+            this.MainGridView.TabIndex = 4;
+            this.MainGridView.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.MainGridView_CellContentClick);
+            // 
+            // RecurringLabel
+            // 
+            this.RecurringLabel.AutoSize = true;
+            this.RecurringLabel.Location = new System.Drawing.Point(9, 438);
+            this.RecurringLabel.Name = "RecurringLabel";
+            this.RecurringLabel.Text = "Recurring payments due:";
+            // 
+            // ReccuringGrid
+            // 
+            this.ReccuringGrid.BackgroundColor = System.Drawing.Color.White;
+            this.ReccuringGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.ReccuringGrid.Location = new System.Drawing.Point(12, 454);
+            this.ReccuringGrid.Name = "ReccuringGrid";
+            this.ReccuringGrid.RowHeadersVisible = false;
+            this.ReccuringGrid.Size = new System.Drawing.Size(300, 175);
+            this.ReccuringGrid.TabIndex = 5;
+            this.ReccuringGrid.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.ReccuringGrid_CellContentClick);
+            // 
             // MainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.DarkOrange;
             this.ClientSize = new System.Drawing.Size(984, 641);
+            this.Controls.Add(this.YearCombo);
+            this.Controls.Add(this.MonthComboBox);
+            this.Controls.Add(this.MainGridView);
+            this.Controls.Add(this.RecurringLabel);
+            this.Controls.Add(this.ReccuringGrid);
             this.Controls.Add(this.RecordGroup);
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
@@ -455,6 +523,8 @@ namespace InnovationsBudget
             this.Load += new System.EventHandler(this.MainForm_Load);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.MainGridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ReccuringGrid)).EndInit();
             this.RecordGroup.ResumeLayout(false);
             this.RecordGroup.PerformLayout();
             this.ResumeLayout(false);

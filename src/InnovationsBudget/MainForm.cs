@@ -14,6 +14,7 @@ namespace InnovationsBudget
         public OleDbConnection database;
         string connectionString;
         public int count;
+        CheckForm LoadGrid;
 
         public MainForm()
         {
@@ -54,6 +55,26 @@ namespace InnovationsBudget
             InnovationsCode.FillTextBox(PruductText, database, "SELECT Name FROM ProductTabele");
             InnovationsCode.FillTextBox(CompanyText, database, "SELECT Name FROM CompanyTabele");
             RepeatCombo.Text = "No";
+
+            //the lists are loaded by CheckForm's own loaders, which it reloads them with
+            LoadGrid = new CheckForm(ReccuringGrid, MainGridView, YearCombo, MonthComboBox);
+            LoadGrid.DataTimePicker = DataTimePicker;
+            OleDbCommand command = database.CreateCommand();
+            command.CommandText = "SELECT MIN(DataTimeBox) FROM InnBudget";
+            object oldest = command.ExecuteScalar();
+            int FirstYear = DateTime.Today.Year;
+            if (oldest != DBNull.Value)
+            {
+                FirstYear = Math.Min(System.Convert.ToDateTime(oldest.ToString()).Year, FirstYear);
+            }
+            for (int year = FirstYear; year <= DateTime.Today.Year; year++)
+            {
+                YearCombo.Items.Add(year.ToString());
+            }
+            InnovationsCode.FillComboBox(MonthComboBox, database, "SELECT Month FROM MonthBase ORDER BY ID", count);
+            YearCombo.SelectedItem = DateTime.Today.Year.ToString();
+            MonthComboBox.SelectedIndex = DateTime.Today.Month - 1;
+            LoadRecurringGrid();
 
             //first run: import of the default groups and categories
             if (ini.IniReadValue("DEFAULT", "DefaultRun") != "1")
@@ -231,6 +252,87 @@ namespace InnovationsBudget
             UnitsLabel.Text = "";
             MarketCombo.SelectedIndex = -1;
             RepeatCombo.Text = "No";
+            LoadMainGrid();
+            LoadRecurringGrid();
+        }
+
+        #endregion
+
+        #region Lists
+
+        private void LoadMainGrid()
+        {
+            if (YearCombo.SelectedIndex == -1 || MonthComboBox.SelectedIndex == -1)
+            {
+                return;
+            }
+            string sqlqueryMain = "SELECT ID,DayBox,DataTimeBox,Category,GroupComboBox,Price,Notes,StatusTrans FROM InnBudgetQuery";
+            LoadGrid.MainLoadGrid(sqlqueryMain, MainGridView);
+            LoadGrid.set_color();
+        }
+
+        private void LoadRecurringGrid()
+        {
+            string sqlquery1 = "SELECT ID,DayBox,MonthText,SesoneBox,DataTimeBox,Category,GroupComboBox,Market,Notes,QtyBox,PriceUnit,Price,StatusTrans,UnitsLabel,DayCheck,SecundDate,StatusChack FROM InnBudgetR WHERE DataTimeBox<=?";
+            LoadGrid.RecurringLoadGrid(sqlquery1, ReccuringGrid);
+        }
+
+        private void MonthYear_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (LoadGrid != null)
+            {
+                LoadMainGrid();
+            }
+        }
+
+        private void DataTimePicker_ValueChanged(object sender, EventArgs e)
+        {
+            if (LoadGrid != null)
+            {
+                LoadRecurringGrid();
+            }
+        }
+
+        private void DeleteRecord(string TableName, DataGridView Grid, int RowIndex)
+        {
+            string sqlquery = "DELETE FROM " + TableName + " WHERE ID=" + Grid.Rows[RowIndex].Cells[0].Value.ToString();
+            OleDbCommand commandDelete = new OleDbCommand();
+            commandDelete.CommandText = sqlquery;
+            commandDelete.Connection = database;
+            try
+            {
+                commandDelete.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void MainGridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && MainGridView.Columns[e.ColumnIndex].HeaderText == "Delete")
+            {
+                DeleteRecord("InnBudget", MainGridView, e.RowIndex);
+                LoadMainGrid();
+            }
+        }
+
+        private void ReccuringGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && ReccuringGrid.Columns[e.ColumnIndex].HeaderText == "Check")
+            {
+                CheckForm CF = new CheckForm(ReccuringGrid, MainGridView, YearCombo, MonthComboBox);
+                CF.DataTimePicker = DataTimePicker;
+                CF.currentRow = e.RowIndex;
+                CF.IDIntv = int.Parse(ReccuringGrid.Rows[e.RowIndex].Cells[0].Value.ToString());
+                CF.ShowDialog();
+            }
+            if (e.RowIndex >= 0 && ReccuringGrid.Columns[e.ColumnIndex].HeaderText == "Delete")
+            {
+                DeleteRecord("InnBudgetR", ReccuringGrid, e.RowIndex);
+                LoadRecurringGrid();
+            }
         }
 
         #endregion

@@ -174,6 +174,12 @@ namespace InnovationsBudget.Tests
             typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
 
+        public static void ClickCell(DataGridView grid, string header, int row)
+        {
+            int column = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == header).Index;
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
+        }
+
         public static void Click(Control parent, string name)
         {
             Find<Button>(parent, name).PerformClick();

@@ -26,16 +26,12 @@ namespace InnovationsBudget.Tests
         public void AShortDateParameterIsComparedAsADate()
         {
             Sql("INSERT INTO InnBudgetR(Category, DataTimeBox) VALUES('Rent', ?), ('Insurance', ?)", new DateTime(2026, 12, 1), new DateTime(2027, 1, 2));
-            var grid = new DataGridView();
-            var host = new Form();
-            host.Controls.Add(grid);
-            host.Show();
-            var check = new CheckForm(grid, new DataGridView(), new ComboBox(), new ComboBox());
-            check.DataTimePicker = new DateTimePicker { Value = new DateTime(2026, 12, 11) };
+            var main = new MainForm();
+            main.Show();
 
-            check.RecurringLoadGrid("SELECT ID,DayBox,MonthText,SesoneBox,DataTimeBox,Category,GroupComboBox,Market,Notes,QtyBox,PriceUnit,Price,StatusTrans,UnitsLabel,DayCheck,SecundDate,StatusChack FROM InnBudgetR WHERE DataTimeBox<=?", grid);
+            main.DataTimePicker.Value = new DateTime(2026, 12, 11);
 
-            Assert.Equal(new[] { "Rent" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[5].Value.ToString()));
+            Assert.Equal(new[] { "Rent" }, main.ReccuringGrid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Category"].Value.ToString()));
         }
     }
 }
