@@ -26,6 +26,8 @@ namespace InnovationsBudget
         private System.Windows.Forms.Label GroupLabel;
         public Femiani.Forms.UI.Input.CoolTextBox CoolCategoryBox;
         public System.Windows.Forms.ComboBox GroupComboBox;
+        private System.Windows.Forms.ComboBox GraphCombo;
+        private ZedGraph.ZedGraphControl zedGraphControl1;
         public System.Windows.Forms.ComboBox YearCombo;
         public System.Windows.Forms.ComboBox MonthComboBox;
         public System.Windows.Forms.DataGridView MainGridView;
@@ -115,6 +117,8 @@ namespace InnovationsBudget
             this.MainGridView = new System.Windows.Forms.DataGridView();
             this.RecurringLabel = new System.Windows.Forms.Label();
             this.ReccuringGrid = new System.Windows.Forms.DataGridView();
+            this.GraphCombo = new System.Windows.Forms.ComboBox();
+            this.zedGraphControl1 = new ZedGraph.ZedGraphControl();
             this.menuStrip1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.MainGridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ReccuringGrid)).BeginInit();
@@ -503,6 +507,27 @@ namespace InnovationsBudget
             this.ReccuringGrid.TabIndex = 5;
             this.ReccuringGrid.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.ReccuringGrid_CellContentClick);
             // 
+            // GraphCombo
+            // 
+            this.GraphCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.GraphCombo.FormattingEnabled = true;
+            this.GraphCombo.Items.AddRange(new object[] {
+            "Months",
+            "Groups",
+            "Pie"});
+            this.GraphCombo.Location = new System.Drawing.Point(330, 330);
+            this.GraphCombo.Name = "GraphCombo";
+            this.GraphCombo.Size = new System.Drawing.Size(120, 21);
+            this.GraphCombo.TabIndex = 6;
+            this.GraphCombo.SelectedIndexChanged += new System.EventHandler(this.GraphCombo_SelectedIndexChanged);
+            // 
+            // zedGraphControl1
+            // 
+            this.zedGraphControl1.Location = new System.Drawing.Point(330, 357);
+            this.zedGraphControl1.Name = "zedGraphControl1";
+            this.zedGraphControl1.Size = new System.Drawing.Size(642, 272);
+            this.zedGraphControl1.TabIndex = 7;
+            // 
             // MainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -514,6 +539,8 @@ namespace InnovationsBudget
             this.Controls.Add(this.MainGridView);
             this.Controls.Add(this.RecurringLabel);
             this.Controls.Add(this.ReccuringGrid);
+            this.Controls.Add(this.GraphCombo);
+            this.Controls.Add(this.zedGraphControl1);
             this.Controls.Add(this.RecordGroup);
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;

@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Ini;
 using System.Data.OleDb;
 using InnCodeName;
+using IComparer;
 
 namespace InnovationsBudget
 {
@@ -75,6 +77,7 @@ namespace InnovationsBudget
             YearCombo.SelectedItem = DateTime.Today.Year.ToString();
             MonthComboBox.SelectedIndex = DateTime.Today.Month - 1;
             LoadRecurringGrid();
+            GraphCombo.SelectedIndex = 0;
 
             //first run: import of the default groups and categories
             if (ini.IniReadValue("DEFAULT", "DefaultRun") != "1")
@@ -254,6 +257,7 @@ namespace InnovationsBudget
             RepeatCombo.Text = "No";
             LoadMainGrid();
             LoadRecurringGrid();
+            DrawGraph();
         }
 
         #endregion
@@ -282,6 +286,7 @@ namespace InnovationsBudget
             if (LoadGrid != null)
             {
                 LoadMainGrid();
+                DrawGraph();
             }
         }
 
@@ -315,6 +320,7 @@ namespace InnovationsBudget
             {
                 DeleteRecord("InnBudget", MainGridView, e.RowIndex);
                 LoadMainGrid();
+                DrawGraph();
             }
         }
 
@@ -327,12 +333,85 @@ namespace InnovationsBudget
                 CF.currentRow = e.RowIndex;
                 CF.IDIntv = int.Parse(ReccuringGrid.Rows[e.RowIndex].Cells[0].Value.ToString());
                 CF.ShowDialog();
+                DrawGraph();
             }
             if (e.RowIndex >= 0 && ReccuringGrid.Columns[e.ColumnIndex].HeaderText == "Delete")
             {
                 DeleteRecord("InnBudgetR", ReccuringGrid, e.RowIndex);
                 LoadRecurringGrid();
+                DrawGraph();
             }
+        }
+
+        #endregion
+
+        #region Graph
+
+        private double SumMonth(string TableName, string Status, string Month)
+        {
+            string sqlstring = "SELECT SUM(Price) FROM " + TableName + " WHERE MonthText=? AND StatusTrans=?";
+            string Sum = InnovationsCode.ExecuteQuery(database, sqlstring, Status, Month);
+            if (Sum == "")
+            {
+                return 0;
+            }
+            return double.Parse(Sum);
+        }
+
+        private void DrawGraph()
+        {
+            if (YearCombo.SelectedIndex == -1 || MonthComboBox.SelectedIndex == -1)
+            {
+                return;
+            }
+            if (GraphCombo.Text == "Months")
+            {
+                List<double> SumMoneyE = new List<double>();
+                List<double> SumMoneyI = new List<double>();
+                List<double> SumMoneyE_Custum = new List<double>();
+                List<double> SumMoneyI_Custum = new List<double>();
+                List<string> MonthList = new List<string>();
+                string sqlsatBase = "SELECT ID,Month,ShortForm,Days,Season FROM MonthBase";
+                foreach (DataRow row in InnovationsCode.MonthBaseTable(database, sqlsatBase).Rows)
+                {
+                    string MonthText = row["Month"].ToString() + "," + YearCombo.Text;
+                    MonthList.Add(row["ShortForm"].ToString());
+                    SumMoneyE.Add(SumMonth("InnBudget", "Expenses", MonthText));
+                    SumMoneyI.Add(SumMonth("InnBudget", "Income", MonthText));
+                    SumMoneyE_Custum.Add(SumMonth("InnBudgetR", "Expenses", MonthText));
+                    SumMoneyI_Custum.Add(SumMonth("InnBudgetR", "Income", MonthText));
+                }
+                InnovationsCode.CreateGraphMonth(zedGraphControl1, SumMoneyE, SumMoneyI, SumMoneyE_Custum, SumMoneyI_Custum, MonthList);
+                return;
+            }
+            string sqlstring = "SELECT GroupComboBox, SUM(Price) FROM InnBudget WHERE StatusTrans='Expenses' AND MonthText='" +
+                               (MonthComboBox.Text + "," + YearCombo.Text).Replace("'", "''") + "' GROUP BY GroupComboBox";
+            List<NameAxis> GroupAxis = new List<NameAxis>();
+            foreach (DataRow row in InnovationsCode.DataTableRows(database, sqlstring))
+            {
+                GroupAxis.Add(new NameAxis(row[0].ToString(), System.Convert.ToInt32(row[1])));
+            }
+            GroupAxis.Sort(new NameAxisComparerBysivanje());
+            List<double> SumMoney = new List<double>();
+            List<string> GroupList = new List<string>();
+            foreach (NameAxis axis in GroupAxis)
+            {
+                SumMoney.Add(axis.Category);
+                GroupList.Add(axis.NameListAxsis);
+            }
+            if (GraphCombo.Text == "Pie")
+            {
+                InnovationsCode.CreateGraphPie(zedGraphControl1, SumMoney, GroupList);
+            }
+            else
+            {
+                InnovationsCode.CreateGraph(zedGraphControl1, SumMoney, GroupList);
+            }
+        }
+
+        private void GraphCombo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            DrawGraph();
         }
 
         #endregion
