@@ -283,11 +283,8 @@ namespace InnovationsBudget
 
         private void MonthYear_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (LoadGrid != null)
-            {
-                LoadMainGrid();
-                DrawGraph();
-            }
+            LoadMainGrid();
+            DrawGraph();
         }
 
         private void DataTimePicker_ValueChanged(object sender, EventArgs e)
