@@ -74,10 +74,10 @@ namespace InnovationsBudget
                 YearCombo.Items.Add(year.ToString());
             }
             InnovationsCode.FillComboBox(MonthComboBox, database, "SELECT Month FROM MonthBase ORDER BY ID", count);
+            GraphCombo.SelectedIndex = 0;
             YearCombo.SelectedItem = DateTime.Today.Year.ToString();
             MonthComboBox.SelectedIndex = DateTime.Today.Month - 1;
             LoadRecurringGrid();
-            GraphCombo.SelectedIndex = 0;
 
             //first run: import of the default groups and categories
             if (ini.IniReadValue("DEFAULT", "DefaultRun") != "1")
