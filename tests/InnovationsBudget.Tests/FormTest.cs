@@ -27,20 +27,15 @@ namespace InnovationsBudget.Tests
             Directory.CreateDirectory(Dir);
             Directory.SetCurrentDirectory(Dir);
             DbPath = Path.Combine(Dir, "InnDataBase.mdb");
-            CreateDatabase(DbPath);
+            SqliteConnection.CreateFile(DbPath);
+            Sql(Schema);
             Ini.IniWriteValue("CONECTION", "Path", DbPath);
             Ini.IniWriteValue("DEFAULT", "DefaultRun", "1");
         }
 
-        protected static void CreateDatabase(string path)
+        protected object Sql(string sql, params object[] args)
         {
-            SqliteConnection.CreateFile(path);
-            Sql(path, Schema);
-        }
-
-        static object Sql(string path, string sql, params object[] args)
-        {
-            using (var con = new SqliteConnection("Data Source=" + path))
+            using (var con = new SqliteConnection("Data Source=" + DbPath))
             using (var cmd = new SqliteCommand(sql, con))
             {
                 con.Open();
@@ -50,11 +45,6 @@ namespace InnovationsBudget.Tests
                 }
                 return cmd.ExecuteScalar();
             }
-        }
-
-        protected object Sql(string sql, params object[] args)
-        {
-            return Sql(DbPath, sql, args);
         }
 
         protected List<string> Column(string sql)
