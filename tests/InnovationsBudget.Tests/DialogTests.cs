@@ -58,8 +58,6 @@ namespace InnovationsBudget.Tests
             {
                 var groups = Ui.Find<ComboBox>(f, "GroupComboBox");
                 groups.SelectedItem = "Food";
-                // Windows raises TextChanged when a drop-down list's choice changes; Mono does not.
-                Ui.Raise(groups, "OnTextChanged");
                 var categories = Ui.Find<ListBox>(f, "CategoryListBox");
                 categories.SelectedIndex = categories.FindStringExact("Bread");
                 Ui.Find<TextBox>(f, "CategoryTextGroup").Text = "Rye bread";

@@ -218,6 +218,7 @@ namespace InnovationsBudget
             this.GroupComboBox.TabIndex = 18;
             this.GroupComboBox.SelectedIndexChanged += new System.EventHandler(this.GroupComboBox_SelectedIndexChanged);
             this.GroupComboBox.TextChanged += new System.EventHandler(this.GroupComboBox_TextChanged);
+            this.GroupComboBox.SelectedIndexChanged += new System.EventHandler(this.GroupComboBox_TextChanged);
             // 
             // RemoveGroupButton
             // 
