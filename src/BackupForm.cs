@@ -54,7 +54,7 @@ namespace InnovationsBudget
             if (NewDB.ShowDialog() == DialogResult.OK)
             {
                 TreeView TV = new TreeView();
-                string fileToCopy = RooteFile.Text; //define copy path
+                string fileToCopy = RooteFile.Text.Replace('\\', Path.DirectorySeparatorChar); //define copy path
                 DatabaseName = NewDB.FileName; //define new path
 
                 try

@@ -104,6 +104,8 @@ namespace InnovationsBudget.Tests
             string backup = Path.Combine(Dir, "backup.mdb");
             string notes = Path.Combine(Dir, "other.mdb");
             Mono.Data.Sqlite.SqliteConnection.CreateFile(notes);
+            // as the forms write their default path, with a backslash before the file name
+            Ini.IniWriteValue("CONECTION", "Path", Dir + "\\InnDataBase.mdb");
 
             var messages = Menu("backupToolStripMenuItem", f =>
             {
