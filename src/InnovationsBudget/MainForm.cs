@@ -140,6 +140,7 @@ namespace InnovationsBudget
             MF.CompanyText = CompanyText;
             MF.count = count;
             MF.ShowDialog();
+            MF.Dispose();
         }
 
         private void MarketCombo_SelectedIndexChanged(object sender, EventArgs e)
@@ -330,6 +331,7 @@ namespace InnovationsBudget
                 CF.currentRow = e.RowIndex;
                 CF.IDIntv = int.Parse(ReccuringGrid.Rows[e.RowIndex].Cells[0].Value.ToString());
                 CF.ShowDialog();
+                CF.Dispose();
                 DrawGraph();
             }
             if (e.RowIndex >= 0 && ReccuringGrid.Columns[e.ColumnIndex].HeaderText == "Delete")
@@ -422,30 +424,35 @@ namespace InnovationsBudget
             ACF.GroupComboBox = GroupComboBox;
             ACF.count = count;
             ACF.ShowDialog();
+            ACF.Dispose();
         }
 
         private void customizeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CustumizeDataBase CDB = new CustumizeDataBase();
             CDB.ShowDialog();
+            CDB.Dispose();
         }
 
         private void marketComparisonToolStripMenuItem_Click(object sender, EventArgs e)
         {
             MarketComparasion MC = new MarketComparasion();
             MC.ShowDialog();
+            MC.Dispose();
         }
 
         private void backupToolStripMenuItem_Click(object sender, EventArgs e)
         {
             BackupForm BF = new BackupForm();
             BF.ShowDialog();
+            BF.Dispose();
         }
 
         private void registrationToolStripMenuItem_Click(object sender, EventArgs e)
         {
             RegistrationForm RF = new RegistrationForm();
             RF.ShowDialog();
+            RF.Dispose();
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
