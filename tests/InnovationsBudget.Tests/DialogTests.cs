@@ -73,6 +73,24 @@ namespace InnovationsBudget.Tests
         }
 
         [Fact]
+        public void CustomizeOpensOnTheFirstCategorySoItsGroupAloneCanBeRenamed()
+        {
+            Sql("INSERT INTO ExpensesGroup(Category, GroupBox) VALUES('Bread', 'Food'), ('Milk', 'Food')");
+            string shown = null;
+
+            Menu("customizeToolStripMenuItem", f =>
+            {
+                shown = Ui.Find<TextBox>(f, "CategoryTextGroup").Text;
+                Ui.Find<TextBox>(f, "GroupTextBox").Text = "Bakery";
+                Ui.Click(f, "applyButton");
+                f.Close();
+            });
+
+            Assert.Equal("Bread", shown);
+            Assert.Equal(new[] { "Bakery", "Food" }, Column("SELECT GroupBox FROM ExpensesGroup ORDER BY Category"));
+        }
+
+        [Fact]
         public void MarketComparisonGivesAveragesAndOptimizationIndex()
         {
             Sql("INSERT INTO MarketTabeleComparation(MarketName, PC, PriceUnit) VALUES('Konzum', 'Milk Dukat', 2), ('Konzum', 'Milk Dukat', 3), ('Konzum', 'Bread Klas', 1), ('Bingo', 'Milk Dukat', 2)");

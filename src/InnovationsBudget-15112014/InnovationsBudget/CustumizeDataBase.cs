@@ -109,8 +109,8 @@ namespace InnovationsBudget
             DataSet InideSet = new DataSet();
             adapter.Fill(InideSet, tabela);
             DataView listDataView = InideSet.Tables[tabela].DefaultView;
-            ListObjekat.DataSource = listDataView;
             ListObjekat.DisplayMember = kolona;
+            ListObjekat.DataSource = listDataView;
 
         }
 
@@ -122,8 +122,8 @@ namespace InnovationsBudget
             DataSet InideSet = new DataSet();
             adapter.Fill(InideSet, tabela);
             DataView listDataView = InideSet.Tables[tabela].DefaultView;
-            ListObjekat.DataSource = listDataView;
             ListObjekat.DisplayMember = kolona;
+            ListObjekat.DataSource = listDataView;
         }
 
         private void editToolStripMenuItem_Click(object sender, EventArgs e)
