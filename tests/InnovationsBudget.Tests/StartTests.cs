@@ -1,5 +1,7 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -20,6 +22,28 @@ namespace InnovationsBudget.Tests
             Ini.IniWriteValue("CONECTION", "Path", Path.Combine(Dir, "missing.mdb"));
             var messages = Ui.Run(() => new MainForm());
             Assert.Contains(messages, m => m.StartsWith("Master Error: Connection with the main database failed!"));
+        }
+
+        [Fact]
+        public void AnErrorInAHandlerAsksToContinueAndTheWindowsStayOpen()
+        {
+            bool asked = false, open = false;
+            Ui.Run(() => typeof(MainForm).Assembly.GetType("InnovationsBudget.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null), f =>
+            {
+                if (f is ThreadExceptionDialog)
+                {
+                    asked = true;
+                    f.Close();
+                    return;
+                }
+                // what Mono does with an exception in an event handler
+                Application.OnThreadException(new ArgumentOutOfRangeException("index"));
+                open = Application.OpenForms.Cast<Form>().Contains(f);
+                f.Close();
+            });
+
+            Assert.True(asked);
+            Assert.True(open);
         }
 
         [Fact]
