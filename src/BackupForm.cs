@@ -132,7 +132,7 @@ namespace InnovationsBudget
             OleDbDataAdapter dataAdapterC = new OleDbDataAdapter(commandC);
             try //TEST FOR CONECTION OF IMPORT FILE
             {
-                commandC.CommandText = "SELECT ID,Group,Category,Type FROM DefaultStatus";
+                commandC.CommandText = "SELECT ID,[Group],Category,Type FROM DefaultStatus";
                 QT = commandC.ExecuteScalar().ToString();
                 IBs = 1;
             }

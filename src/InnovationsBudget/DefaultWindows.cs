@@ -71,7 +71,7 @@ namespace InnovationsBudget
         #endregion
         private void DefaultWindows_Load(object sender, EventArgs e)
         {
-            string sqlquery = "SELECT ID,Category,Group,Type,Status,Units FROM DefaultStatus";
+            string sqlquery = "SELECT ID,Category,[Group],Type,Status,Units FROM DefaultStatus";
             MainLoadGrid(sqlquery, DataGrid);
         }
 

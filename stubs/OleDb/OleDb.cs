@@ -65,9 +65,7 @@ namespace System.Data.OleDb
 
         internal SqliteCommand ToSqlite()
         {
-            // Jet takes the bare column name Group; SQLite needs it quoted (text in quotes is left as it is).
-            string sql = Regex.Replace(CommandText, @"'[^']*'|\bGroup\b", m => m.Value == "Group" ? "[Group]" : m.Value);
-            var cmd = new SqliteCommand(sql, Connection.sqlite);
+            var cmd = new SqliteCommand(CommandText, Connection.sqlite);
             foreach (object value in Parameters)
             {
                 object bound = value;
