@@ -59,7 +59,7 @@ namespace InnovationsBudget
 
                 try
                 {
-                    File.Copy(fileToCopy, DatabaseName);
+                    File.Copy(fileToCopy, DatabaseName, true);
                     SuccesLabel.Text = " Last backup is successful created on path: " + DatabaseName;
                     ini.IniWriteValue("BACKUP", "BackupPath", SuccesLabel.Text);
                 }
@@ -127,11 +127,11 @@ namespace InnovationsBudget
             string QT = "";
             string connectionStringC = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + RooteFile.Text + ";Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER";
             databaseC = new OleDbConnection(connectionStringC);
-            databaseC.Open();
             OleDbCommand commandC = databaseC.CreateCommand();
             OleDbDataAdapter dataAdapterC = new OleDbDataAdapter(commandC);
             try //TEST FOR CONECTION OF IMPORT FILE
             {
+                databaseC.Open();
                 commandC.CommandText = "SELECT ID,[Group],Category,Type FROM DefaultStatus";
                 QT = commandC.ExecuteScalar().ToString();
                 IBs = 1;
@@ -140,6 +140,7 @@ namespace InnovationsBudget
             {
                 IBs = 0;
             }
+            databaseC.Close();
             if (IBs == 1)
             {
                 ini.IniWriteValue("CONECTION", "Path", RooteFile.Text);

@@ -18,9 +18,9 @@ namespace InnovationsBudget.Tests
             main.Show();
         }
 
-        System.Collections.Generic.List<string> Menu(string item, Action<Form> drive)
+        System.Collections.Generic.List<string> Menu(string item, Action<Form> drive, bool yes = false)
         {
-            return Ui.Run(() => Ui.Field<ToolStripMenuItem>(main, item).PerformClick(), drive);
+            return Ui.Run(() => Ui.Field<ToolStripMenuItem>(main, item).PerformClick(), drive, yes);
         }
 
         [Fact]
@@ -122,8 +122,12 @@ namespace InnovationsBudget.Tests
             string backup = Path.Combine(Dir, "backup.mdb");
             string notes = Path.Combine(Dir, "other.mdb");
             Mono.Data.Sqlite.SqliteConnection.CreateFile(notes);
+            File.WriteAllText(backup, "an older backup, which the save dialog asks to overwrite");
             // as the forms write their default path, with a backslash before the file name
             Ini.IniWriteValue("CONECTION", "Path", Dir + "\\InnDataBase.mdb");
+            object connection = null;
+            // where Mono's file dialog opens when the folder it last used (an earlier test's) is gone; it saves nowhere if that is missing too
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
 
             var messages = Menu("backupToolStripMenuItem", f =>
             {
@@ -131,10 +135,13 @@ namespace InnovationsBudget.Tests
                 {
                     Ui.Click(f, "CreateBackup");
                     var path = Ui.Find<TextBox>(f, "RooteFile");
+                    path.Text = Path.Combine(Dir, "missing.mdb");
+                    Ui.Click(f, "ImportBackup");
                     path.Text = notes;
                     Ui.Click(f, "ImportBackup");
                     path.Text = backup;
                     Ui.Click(f, "ImportBackup");
+                    connection = Ui.Field<object>(f, "databaseC");
                     f.Close();
                 }
                 else
@@ -143,10 +150,11 @@ namespace InnovationsBudget.Tests
                     Ui.Field<ComboBox>(dialog, "fileNameComboBox").Text = backup;
                     Ui.Field<Button>(dialog, "openSaveButton").PerformClick();
                 }
-            });
+            }, yes: true);
 
             Assert.Equal(File.ReadAllBytes(DbPath), File.ReadAllBytes(backup));
-            Assert.Equal(new[] { "Important: The conection of database is not valid!" }, messages);
+            Assert.Equal(new[] { "Save: \"" + backup + "\" already exists. Do you want to overwrite it?", "Important: The conection of database is not valid!", "Important: The conection of database is not valid!" }, messages);
+            Assert.Equal("Closed", connection.GetType().GetProperty("State").GetValue(connection, null).ToString());
             Assert.Equal(backup, Ini.IniReadValue("CONECTION", "Path"));
             Assert.Contains(backup, Ini.IniReadValue("BACKUP", "BackupPath"));
         }

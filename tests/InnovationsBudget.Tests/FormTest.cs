@@ -78,7 +78,7 @@ namespace InnovationsBudget.Tests
 
     public static class Ui
     {
-        // Runs act while a timer answers each message box it raises (Cancel, or Yes when yes) and
+        // Runs act while a timer answers each message box it raises (Cancel, or Yes or OK when yes) and
         // hands every other window that opens to onForm. Returns the messages as "caption: text".
         public static List<string> Run(Action act, Action<Form> onForm = null, bool yes = false)
         {
@@ -98,7 +98,7 @@ namespace InnovationsBudget.Tests
                     {
                         var text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         messages.Add(form.Text + ": " + text.GetValue(form));
-                        Button yesButton = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+                        Button yesButton = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes" || b.Text.Replace("&", "") == "OK");
                         if (yes && yesButton != null)
                         {
                             yesButton.PerformClick();
