@@ -244,21 +244,14 @@ namespace InnovationsBudget
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return;
             }
 
             if (ReccuringGrid.Rows[currentRow][16].ToString() == "R")
             {
 
                 string sqlquery = "";
-                int CurrentYear = 0;
-                if(System.Convert.ToDateTime(ReccuringGrid.Rows[currentRow][4].ToString()).Month==12)
-                {
-                    CurrentYear = DataTimePicker.Value.Year + 1;
-                }
-                else
-                {
-                    CurrentYear = DataTimePicker.Value.Year;
-                }
+                int CurrentYear = System.Convert.ToDateTime(sqlsatMainBase.ToString()).Year;
                 string MonthNew = MonthBase.Rows[System.Convert.ToDateTime(sqlsatMainBase.ToString()).Month - 1]["Month"].ToString() + "," + CurrentYear.ToString();
                 sqlquery = "UPDATE InnBudgetR SET   DataTimeBox=?, MonthText=?, Price=?, PriceUnit=? WHERE ID=" + IDIntv + "";
                 OleDbCommand commandFinal = new OleDbCommand();

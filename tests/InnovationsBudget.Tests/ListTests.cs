@@ -60,6 +60,28 @@ namespace InnovationsBudget.Tests
         }
 
         [Fact]
+        public void CheckDatesTheNextPaymentInItsOwnYearAndKeepsItWhenBookingFails()
+        {
+            Recurring("Rent", new DateTime(2025, 12, 5), "December,2025", "R");
+            var main = Open(new DateTime(2026, 3, 10));
+
+            Ui.Run(() => Ui.ClickCell(main.ReccuringGrid, "Check", 0), f => Ui.Click(f, "AcceptButtonM"));
+
+            Assert.Equal("January,2026", Column("SELECT MonthText FROM InnBudgetR").Single());
+
+            Sql("CREATE TRIGGER Full BEFORE INSERT ON InnBudget BEGIN SELECT RAISE(FAIL, 'database or disk is full'); END");
+            var messages = Ui.Run(() => Ui.ClickCell(main.ReccuringGrid, "Check", 0), f =>
+            {
+                Ui.Click(f, "AcceptButtonM");
+                f.Close();
+            });
+
+            Assert.Contains(messages, m => m.EndsWith("database or disk is full"));
+            Assert.Equal(new DateTime(2026, 1, 5), DateTime.Parse(Column("SELECT DataTimeBox FROM InnBudgetR").Single()));
+            Assert.Equal(1L, Sql("SELECT COUNT(*) FROM InnBudget"));
+        }
+
+        [Fact]
         public void DeleteRemovesTheRecordFromEachList()
         {
             Sql("INSERT INTO InnBudget(DataTimeBox, Category, Price, StatusTrans) VALUES(?, 'Bread', 2, 'Expenses'), (?, 'Milk', 1, 'Expenses')", DateTime.Today, DateTime.Today);
