@@ -179,14 +179,18 @@ namespace InnovationsBudget
                 commandPlus1.CommandText = "SELECT AVG(PriceUnit) FROM MarketTabeleComparation WHERE MarketName=? AND PC=? ";
                 commandPlus1.Parameters.AddWithValue("dataFrom2", Comparasion[0]);
                 commandPlus1.Parameters.AddWithValue("dataFrom3", unitas.ToString());
-                sum1 = sum1 + decimal.Parse(commandPlus1.ExecuteScalar().ToString());
-                items1[count] = decimal.Parse(commandPlus1.ExecuteScalar().ToString());
+                decimal average1; //no price in this market gives no average, taken as 0
+                decimal.TryParse(commandPlus1.ExecuteScalar().ToString(), out average1);
+                sum1 = sum1 + average1;
+                items1[count] = average1;
 
                 commandPlus2.CommandText = "SELECT AVG(PriceUnit) FROM MarketTabeleComparation WHERE  MarketName=? AND PC=? ";
                 commandPlus2.Parameters.AddWithValue("dataFrom2", Comparasion[1]);
                 commandPlus2.Parameters.AddWithValue("dataFrom2", unitas.ToString());
-                sum2 = sum2 + decimal.Parse(commandPlus2.ExecuteScalar().ToString());
-                items2[count] = decimal.Parse(commandPlus2.ExecuteScalar().ToString());
+                decimal average2; //no price in this market gives no average, taken as 0
+                decimal.TryParse(commandPlus2.ExecuteScalar().ToString(), out average2);
+                sum2 = sum2 + average2;
+                items2[count] = average2;
                 count = count + 1;
             }
             count = 0;
@@ -205,8 +209,8 @@ namespace InnovationsBudget
                 alfa2 = test + alfa2;
                 count = count + 1;
             }
-            RichTextCompare1.Text += '\n' + "Optimization Index:" + '\t' + decimal.Round((alfa1 / count),2) + '\n';
-            RichTextCompare2.Text += '\n' + "Optimization Index:" + '\t' + decimal.Round((alfa2 / count),2) + '\n';
+            RichTextCompare1.Text += '\n' + "Optimization Index:" + '\t' + decimal.Round((count == 0 ? 0 : alfa1 / count),2) + '\n';
+            RichTextCompare2.Text += '\n' + "Optimization Index:" + '\t' + decimal.Round((count == 0 ? 0 : alfa2 / count),2) + '\n';
         }
 
         private void ClearButton_Click(object sender, EventArgs e)

@@ -93,8 +93,8 @@ namespace InnovationsBudget.Tests
         [Fact]
         public void MarketComparisonGivesAveragesAndOptimizationIndex()
         {
-            Sql("INSERT INTO MarketTabeleComparation(MarketName, PC, PriceUnit) VALUES('Konzum', 'Milk Dukat', 2), ('Konzum', 'Milk Dukat', 3), ('Konzum', 'Bread Klas', 1), ('Bingo', 'Milk Dukat', 2)");
-            string first = null, second = null;
+            Sql("INSERT INTO MarketTabeleComparation(MarketName, PC, PriceUnit) VALUES('Konzum', 'Milk Dukat', 2), ('Konzum', 'Milk Dukat', 3), ('Konzum', 'Bread Klas', 1), ('Bingo', 'Milk Dukat', 2), ('Lidl', 'Bread Klas', 1)");
+            string first = null, second = null, third = null;
             string[] shared = null;
 
             Menu("marketComparisonToolStripMenuItem", f =>
@@ -108,12 +108,19 @@ namespace InnovationsBudget.Tests
                 Ui.Click(f, "OptimizeButton");
                 first = Ui.Find<RichTextBox>(f, "RichTextCompare1").Text;
                 second = Ui.Find<RichTextBox>(f, "RichTextCompare2").Text;
+                // a product the market has no price for, then no product at all
+                Ui.Find<ComboBox>(f, "Comparation1").SelectedItem = "Lidl";
+                Ui.Click(f, "OptimizeButton");
+                Ui.Field<ToolStripMenuItem>(f, "removeToolStripMenuItem").PerformClick();
+                Ui.Click(f, "OptimizeButton");
+                third = Ui.Find<RichTextBox>(f, "RichTextCompare1").Text;
                 f.Close();
             });
 
             Assert.Equal(new[] { "Milk Dukat" }, shared);
             Assert.Equal("Konzum:\nMilk Dukat\t2.5\n\nOptimization Index:\t2.5\n", first);
             Assert.Equal("Bingo:\nMilk Dukat\t2\n\nOptimization Index:\t2\n", second);
+            Assert.Equal(first + "Lidl:\nMilk Dukat\t0\n\nOptimization Index:\t0\nLidl:\n\nOptimization Index:\t0\n", third);
         }
 
         [Fact]
