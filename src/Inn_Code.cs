@@ -263,8 +263,10 @@ namespace InnCodeName
             {
                 Box.Text = Box.Items[count].ToString();
             }
-            catch { }
-            Box.Text = "[SELECT]";
+            catch
+            {
+                Box.Text = "[SELECT]";
+            }
         }
         public void FillTextBox(System.Windows.Forms.TextBox Box, OleDbConnection databaseBox, string sqlstring)
         {

@@ -17,6 +17,7 @@ namespace InnovationsBudget.Tests
             main.Show();
             Assert.True(main.Visible);
             Assert.Contains("Food", main.GroupComboBox.Items.Cast<string>());
+            Assert.Equal("Food", main.GroupComboBox.Text);
             Assert.Contains("Bread", main.CoolCategoryBox.AutoCompleteCustomSource.Cast<string>());
 
             Ini.IniWriteValue("CONECTION", "Path", Path.Combine(Dir, "missing.mdb"));
