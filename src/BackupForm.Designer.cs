@@ -18,6 +18,10 @@ namespace InnovationsBudget
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                database.Close();
+            }
             base.Dispose(disposing);
         }
 

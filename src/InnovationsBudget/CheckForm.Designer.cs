@@ -30,6 +30,10 @@ namespace InnovationsBudget
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                database.Close();
+            }
             base.Dispose(disposing);
         }
 

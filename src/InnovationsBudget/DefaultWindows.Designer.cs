@@ -34,6 +34,10 @@ namespace InnovationsBudget
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                database.Close();
+            }
             base.Dispose(disposing);
         }
 

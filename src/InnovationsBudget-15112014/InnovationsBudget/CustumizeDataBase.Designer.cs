@@ -8,6 +8,10 @@ namespace InnovationsBudget
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                database.Close();
+            }
             base.Dispose(disposing);
         }
 
