@@ -41,6 +41,10 @@ namespace InnovationsBudget
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                database.Close();
+            }
             base.Dispose(disposing);
         }
 
@@ -248,7 +252,11 @@ namespace InnovationsBudget
         private void AddPlus_Click(object sender, EventArgs e)
         {
             string SqlCommand, DataS, TableName, GroupSqlCommand, CoolSqlCommand;
-            if (GroupBox.Text != "")
+            if (CategoryBox.Text == "")
+            {
+                MessageBox.Show("Please fill category box!", "Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            else if (GroupBox.Text != "")
             {
                 if (ExpensesButton.Checked == true)
                 {
