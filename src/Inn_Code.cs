@@ -178,11 +178,10 @@ namespace InnCodeName
             zgc.GraphPane.Legend.FontSpec.Size = 8;
             zgc.GraphPane.Legend.IsHStack = false;
 
-            Random rnd = new Random();
             List<Color> colors = new List<Color>() { Color.Red, Color.Blue, Color.Green, Color.Yellow, Color.Violet, Color.Brown, Color.Tomato, Color.Aqua, Color.Azure, Color.Lavender, Color.Fuchsia, Color.ForestGreen, Color.Firebrick, Color.PowderBlue, Color.Pink, Color.Purple, Color.Sienna, Color.LimeGreen };
             for (int i = 0; i < SumMoney.Count; i++)
             {
-                PieItem segment1 = pane.AddPieSlice(SumMoney[i], colors[rnd.Next(10)], Color.White, 45f, 0.03, GroupList[i]);
+                PieItem segment1 = pane.AddPieSlice(SumMoney[i], colors[i % colors.Count], Color.White, 45f, 0.03, GroupList[i]);
                 segment1.LabelType = PieLabelType.Name_Value_Percent;
                 segment1.LabelDetail.FontSpec.IsItalic = true;
                 segment1.LabelDetail.FontSpec.Size = 8;
