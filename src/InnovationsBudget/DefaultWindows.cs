@@ -109,6 +109,7 @@ namespace InnovationsBudget
                         catch (Exception ex)
                         {
                             MessageBox.Show(ex.Message);
+                            return;
                         }
                     }
                     if (DataGrid.Rows[i].Cells[4].Value.ToString() == "True" && DataGrid.Rows[i].Cells[3].Value.ToString() == "Income")
@@ -129,6 +130,7 @@ namespace InnovationsBudget
                         catch (Exception ex)
                         {
                             MessageBox.Show(ex.Message);
+                            return;
                         }
                     }
                 }
