@@ -222,6 +222,7 @@ namespace InnovationsBudget
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return;
             }
 
             //market price for the market comparation
