@@ -306,6 +306,7 @@ namespace InnovationsBudget
             DataTable table = new DataTable();
             adapter.Fill(table);
             ReccuringGrid = table;
+            currentRow = table.Rows.IndexOf(table.Select("ID=" + IDIntv)[0]); //the list may be sorted otherwise than the table
             NewValueBox.Text = table.Rows[currentRow][11].ToString();
             NewValueBox.Select();
         }

@@ -60,14 +60,17 @@ namespace InnovationsBudget.Tests
         }
 
         [Fact]
-        public void CheckDatesTheNextPaymentInItsOwnYearAndKeepsItWhenBookingFails()
+        public void CheckBooksTheClickedPaymentDatesItsNextInItsOwnYearAndKeepsItWhenBookingFails()
         {
             Recurring("Rent", new DateTime(2025, 12, 5), "December,2025", "R");
+            Recurring("Insurance", new DateTime(2026, 3, 1), "March,2026", "R");
             var main = Open(new DateTime(2026, 3, 10));
+            main.ReccuringGrid.Sort(main.ReccuringGrid.Columns["Category"], System.ComponentModel.ListSortDirection.Ascending);
 
-            Ui.Run(() => Ui.ClickCell(main.ReccuringGrid, "Check", 0), f => Ui.Click(f, "AcceptButtonM"));
+            Ui.Run(() => Ui.ClickCell(main.ReccuringGrid, "Check", 1), f => Ui.Click(f, "AcceptButtonM"));
 
-            Assert.Equal("January,2026", Column("SELECT MonthText FROM InnBudgetR").Single());
+            Assert.Equal(new[] { "Rent" }, Column("SELECT Category FROM InnBudget"));
+            Assert.Equal(new[] { "March,2026", "January,2026" }, Column("SELECT MonthText FROM InnBudgetR ORDER BY Category"));
 
             Sql("CREATE TRIGGER Full BEFORE INSERT ON InnBudget BEGIN SELECT RAISE(FAIL, 'database or disk is full'); END");
             var messages = Ui.Run(() => Ui.ClickCell(main.ReccuringGrid, "Check", 0), f =>
@@ -77,7 +80,7 @@ namespace InnovationsBudget.Tests
             });
 
             Assert.Contains(messages, m => m.EndsWith("database or disk is full"));
-            Assert.Equal(new DateTime(2026, 1, 5), DateTime.Parse(Column("SELECT DataTimeBox FROM InnBudgetR").Single()));
+            Assert.Equal(new DateTime(2026, 1, 5), DateTime.Parse(Column("SELECT DataTimeBox FROM InnBudgetR WHERE Category='Rent'").Single()));
             Assert.Equal(1L, Sql("SELECT COUNT(*) FROM InnBudget"));
         }
 
