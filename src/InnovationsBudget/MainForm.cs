@@ -329,7 +329,6 @@ namespace InnovationsBudget
             {
                 CheckForm CF = new CheckForm(ReccuringGrid, MainGridView, YearCombo, MonthComboBox);
                 CF.DataTimePicker = DataTimePicker;
-                CF.currentRow = e.RowIndex;
                 CF.IDIntv = int.Parse(ReccuringGrid.Rows[e.RowIndex].Cells[0].Value.ToString());
                 CF.ShowDialog();
                 CF.Dispose();
