@@ -60,6 +60,7 @@ namespace InnovationsBudget
                 SelectTable = "SELECT Name FROM MarketTabele";
                 InnovationsCode.InsertRecordInDatabase(InsertTable, database);
                 MF = new MainForm();
+                MF.Dispose();
 
                 MarketCombo.Items.Clear(); 
                 

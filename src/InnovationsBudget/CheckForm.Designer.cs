@@ -33,6 +33,7 @@ namespace InnovationsBudget
             if (disposing)
             {
                 database.Close();
+                mainform.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -65,6 +65,14 @@ namespace InnovationsBudget
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                database.Close();
+                if (LoadGrid != null)
+                {
+                    LoadGrid.Dispose();
+                }
+            }
             base.Dispose(disposing);
         }
 

@@ -38,13 +38,16 @@ namespace InnovationsBudget.Tests
             main.MonthComboBox.SelectedItem = "March";
             Assert.Equal(new[] { "Rent", "Repair" }, Categories(main.ReccuringGrid));
 
+            MainForm hidden = null;
             var messages = Ui.Run(() => Ui.ClickCell(main.ReccuringGrid, "Check", 0), f =>
             {
+                hidden = Ui.Field<MainForm>(f, "mainform");
                 Ui.Find<TextBox>(f, "NewValueBox").Text = "55";
                 Ui.Click(f, "AcceptButtonM");
             });
 
             Assert.Empty(messages);
+            Assert.Equal("Closed", hidden.database.State.ToString());
             Assert.Equal("March,2026|55.0|Expenses", Column("SELECT MonthText||'|'||Price||'|'||StatusTrans FROM InnBudget WHERE Category='Rent'").Single());
             Assert.Equal(new DateTime(2026, 3, 5), DateTime.Parse(Column("SELECT DataTimeBox FROM InnBudget").Single()));
             Assert.Equal("April,2026|55.0", Column("SELECT MonthText||'|'||Price FROM InnBudgetR WHERE Category='Rent'").Single());
