@@ -390,7 +390,7 @@ namespace InnovationsBudget
             {
                 GroupAxis.Add(new NameAxis(row[0].ToString(), System.Convert.ToInt32(row[1])));
             }
-            GroupAxis.Sort(new NameAxisComparerBysivanje());
+            GroupAxis.Sort(new NameAxisComparerDescending());
             List<double> SumMoney = new List<double>();
             List<string> GroupList = new List<string>();
             foreach (NameAxis axis in GroupAxis)

@@ -16,7 +16,7 @@ namespace IComparer
         }
     }
 
-    class NameAxisComparerBysivanje : System.Collections.Generic.IComparer<NameAxis>
+    class NameAxisComparerDescending : System.Collections.Generic.IComparer<NameAxis>
     {
         public int Compare(NameAxis x, NameAxis y)
         {
