@@ -21,9 +21,9 @@ namespace InnovationsBudget
             DefaultConnection = "";
             try //TEST FOR DATABASE CONECTION
             {
-                if (ini.IniReadValue("CONECTION", "Path").ToString() == "")
+                if (ini.IniReadValue("CONECTION", "Path") == "")
                 {
-                    DefaultConnection = (Environment.GetFolderPath(Environment.SpecialFolder.Personal)).ToString() + "\\InnovationsBudget\\InnDataBase.mdb";
+                    DefaultConnection = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\InnovationsBudget\\InnDataBase.mdb";
                 }
                 else
                 {

@@ -125,7 +125,7 @@ namespace InnCodeName
             {
                 if (!(!(SumMoneyE[iNew].ToString() != "0" || SumMoneyI[iNew].ToString() != "0") && iStart < iNew))
                 {
-                    newMonthList.Add(MonthList[iNew].ToString());
+                    newMonthList.Add(MonthList[iNew]);
                 }
             }
             iStart = 0;

@@ -23,9 +23,9 @@ namespace InnovationsBudget
             try
             {
                 string DefaultConnection = "";
-                if (ini.IniReadValue("CONECTION", "Path").ToString() == "")
+                if (ini.IniReadValue("CONECTION", "Path") == "")
                 {
-                    DefaultConnection = (Environment.GetFolderPath(Environment.SpecialFolder.Personal)).ToString() + "\\InnovationsBudget\\InnDataBase.mdb";
+                    DefaultConnection = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\InnovationsBudget\\InnDataBase.mdb";
                 }
                 else
                 {

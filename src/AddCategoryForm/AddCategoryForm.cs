@@ -208,9 +208,9 @@ namespace InnovationsBudget
             try
             {
                 string path;
-                if (ini.IniReadValue("CONECTION", "Path").ToString() == "")
+                if (ini.IniReadValue("CONECTION", "Path") == "")
                 {
-                    path = (Environment.GetFolderPath(Environment.SpecialFolder.Personal).ToString() + @"\InnovationsBudget\InnDataBase.mdb");
+                    path = (Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\InnovationsBudget\InnDataBase.mdb");
                 }
                 else
                 {
@@ -265,8 +265,8 @@ namespace InnovationsBudget
                     if (InnovationsCode.FindeString(database, SqlCommand) == 0)
                     {
                         SqlCommand = "INSERT INTO ExpensesGroup(DataTime,Category,GroupBox,Units) VALUES('" +
-                                System.DateTime.Today.ToShortDateString() + "','" + this.CategoryBox.Text.ToString().Replace("'", "''") + "','" +
-                                this.GroupBox.Text.ToString().Replace("'", "''") + "','" + this.UnitBox.Text.ToString().Replace("'", "''") + "');";
+                                System.DateTime.Today.ToShortDateString() + "','" + this.CategoryBox.Text.Replace("'", "''") + "','" +
+                                this.GroupBox.Text.Replace("'", "''") + "','" + this.UnitBox.Text.Replace("'", "''") + "');";
                         InnovationsCode.InsertRecordInDatabase(SqlCommand, database);
 
                         //Clears the box on load so you dont need to write remove, it temp clears the box so you can write what you want based on the files on load.
@@ -283,7 +283,7 @@ namespace InnovationsBudget
                     }
                     else
                     {
-                        MessageBox.Show(this.CategoryBox.Text.ToString() + " is already in the database!", "Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show(this.CategoryBox.Text + " is already in the database!", "Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                 }
 
@@ -294,8 +294,8 @@ namespace InnovationsBudget
                     if (InnovationsCode.FindeString(database, SqlCommand) == 0)
                     {
                         SqlCommand = "INSERT INTO IncomeGroup(DataTime,Category,GroupBox) VALUES('" +
-                                System.DateTime.Today.ToShortDateString() + "','" + this.CategoryBox.Text.ToString().Replace("'", "''") + "','" +
-                                this.GroupBox.Text.ToString().Replace("'", "''") + "');";
+                                System.DateTime.Today.ToShortDateString() + "','" + this.CategoryBox.Text.Replace("'", "''") + "','" +
+                                this.GroupBox.Text.Replace("'", "''") + "');";
                         InnovationsCode.InsertRecordInDatabase(SqlCommand, database);
 
                         //Clears the box on load so you dont need to write remove, it temp clears the box so you can write what you want based on the files on load.
@@ -312,7 +312,7 @@ namespace InnovationsBudget
                     }
                     else
                     {
-                        MessageBox.Show(this.CategoryBox.Text.ToString() + " is already in the database!", "Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show(this.CategoryBox.Text + " is already in the database!", "Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                 }
             }

@@ -41,9 +41,9 @@ namespace InnovationsBudget
             try
             {
                 string MyPath = "";
-                if (ini.IniReadValue("CONECTION", "Path").ToString() == "")
+                if (ini.IniReadValue("CONECTION", "Path") == "")
                 {
-                    MyPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal).ToString() + @"\InnovationsBudget\InnDataBase.mdb";
+                    MyPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + @"\InnovationsBudget\InnDataBase.mdb";
                 }
                 else
                 {
@@ -100,7 +100,7 @@ namespace InnovationsBudget
             Grid.Columns[8].Visible = false;
             Grid.Columns[9].Visible = false;
             Grid.Columns[10].Visible = false;
-            Grid.Columns[11].HeaderText = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol.ToString(); ;
+            Grid.Columns[11].HeaderText = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol;
             Grid.Columns[11].Width = 30;
             Grid.Columns[12].Visible = false;
             Grid.Columns[13].Visible = false;
@@ -158,7 +158,7 @@ namespace InnovationsBudget
             Grid.Columns[2].HeaderText = "DateRecord";
             Grid.Columns[3].HeaderText = "Category";
             Grid.Columns[4].HeaderText = "Group";
-            Grid.Columns[5].HeaderText = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol.ToString();
+            Grid.Columns[5].HeaderText = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol;
             Grid.Columns[5].Width = 35;
             Grid.Columns[5].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
             Grid.Columns[6].HeaderText = "Notes";
@@ -183,7 +183,7 @@ namespace InnovationsBudget
             {
                 foreach (DataGridViewRow row in MainGridViewP.Rows)
                 {
-                    if (System.Convert.ToDateTime(row.Cells[2].Value.ToString()).ToShortDateString().ToString() == System.DateTime.Now.Date.ToShortDateString())
+                    if (System.Convert.ToDateTime(row.Cells[2].Value.ToString()).ToShortDateString() == System.DateTime.Now.Date.ToShortDateString())
                     {
                         row.DefaultCellStyle.Font = new Font("Tahoma", 8, FontStyle.Bold);
                     }
@@ -251,13 +251,13 @@ namespace InnovationsBudget
             {
 
                 string sqlquery = "";
-                int CurrentYear = System.Convert.ToDateTime(sqlsatMainBase.ToString()).Year;
-                string MonthNew = MonthBase.Rows[System.Convert.ToDateTime(sqlsatMainBase.ToString()).Month - 1]["Month"].ToString() + "," + CurrentYear.ToString();
+                int CurrentYear = System.Convert.ToDateTime(sqlsatMainBase).Year;
+                string MonthNew = MonthBase.Rows[System.Convert.ToDateTime(sqlsatMainBase).Month - 1]["Month"].ToString() + "," + CurrentYear.ToString();
                 sqlquery = "UPDATE InnBudgetR SET   DataTimeBox=?, MonthText=?, Price=?, PriceUnit=? WHERE ID=" + IDIntv + "";
                 OleDbCommand commandFinal = new OleDbCommand();
                 commandFinal.CommandText = sqlquery;
                 commandFinal.Connection = database;
-                commandFinal.Parameters.AddWithValue("DataTimeBox", System.Convert.ToDateTime(sqlsatMainBase.ToString()).ToShortDateString());
+                commandFinal.Parameters.AddWithValue("DataTimeBox", System.Convert.ToDateTime(sqlsatMainBase).ToShortDateString());
                 commandFinal.Parameters.AddWithValue("MonthText", MonthNew);
                 commandFinal.Parameters.AddWithValue("Price", NewValueBox.Text);
                 commandFinal.Parameters.AddWithValue("PriceUnit", NewValueBox.Text);

@@ -31,9 +31,9 @@ namespace InnovationsBudget
             {
                 //========Putanja do MDB baze podataka=============//
                 string pputanja = "";
-                if (ini.IniReadValue("CONECTION", "Path").ToString() == "")
+                if (ini.IniReadValue("CONECTION", "Path") == "")
                 {
-                    pputanja = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal).ToString() + "\\InnovationsBudget\\InnDataBase.mdb";
+                    pputanja = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\InnovationsBudget\\InnDataBase.mdb";
                 }
                 else
                 {

@@ -19,9 +19,9 @@ namespace InnovationsBudget
             try
             {
                 string MyPath = "";
-                if (ini.IniReadValue("CONECTION", "Path").ToString() == "")
+                if (ini.IniReadValue("CONECTION", "Path") == "")
                 {
-                    MyPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal).ToString() + @"\InnovationsBudget\InnDataBase.mdb";
+                    MyPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + @"\InnovationsBudget\InnDataBase.mdb";
                 }
                 else
                 {

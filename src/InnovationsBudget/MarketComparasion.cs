@@ -19,9 +19,9 @@ namespace InnovationsBudget
             try
             {
                 string fullpath = "";
-                if (ini.IniReadValue("CONECTION", "Path").ToString() == "")
+                if (ini.IniReadValue("CONECTION", "Path") == "")
                 {
-                    fullpath = Environment.GetFolderPath(Environment.SpecialFolder.Personal).ToString() + @"\InnovationsBudget\InnDataBase.mdb";
+                    fullpath = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\InnovationsBudget\InnDataBase.mdb";
                 }
                 else
                 {
@@ -126,7 +126,7 @@ namespace InnovationsBudget
 
             foreach (string unitas in drop)
             {
-                UnitComboBox.Items.Add(unitas.ToString());
+                UnitComboBox.Items.Add(unitas);
             }
             CompareButton.Enabled = false;
         }
@@ -147,7 +147,7 @@ namespace InnovationsBudget
             {
                 foreach (string unitas in UniqListPublic)
                 {
-                    listBoxArtikli.Items.Add(unitas.ToString());
+                    listBoxArtikli.Items.Add(unitas);
                 }
             }
             else if (UnitComboBox.Text != "")
@@ -178,7 +178,7 @@ namespace InnovationsBudget
 
                 commandPlus1.CommandText = "SELECT AVG(PriceUnit) FROM MarketTabeleComparation WHERE MarketName=? AND PC=? ";
                 commandPlus1.Parameters.AddWithValue("dataFrom2", Comparasion[0]);
-                commandPlus1.Parameters.AddWithValue("dataFrom3", unitas.ToString());
+                commandPlus1.Parameters.AddWithValue("dataFrom3", unitas);
                 decimal average1; //no price in this market gives no average, taken as 0
                 decimal.TryParse(commandPlus1.ExecuteScalar().ToString(), out average1);
                 sum1 = sum1 + average1;
@@ -186,7 +186,7 @@ namespace InnovationsBudget
 
                 commandPlus2.CommandText = "SELECT AVG(PriceUnit) FROM MarketTabeleComparation WHERE  MarketName=? AND PC=? ";
                 commandPlus2.Parameters.AddWithValue("dataFrom2", Comparasion[1]);
-                commandPlus2.Parameters.AddWithValue("dataFrom2", unitas.ToString());
+                commandPlus2.Parameters.AddWithValue("dataFrom2", unitas);
                 decimal average2; //no price in this market gives no average, taken as 0
                 decimal.TryParse(commandPlus2.ExecuteScalar().ToString(), out average2);
                 sum2 = sum2 + average2;
