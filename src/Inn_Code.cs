@@ -128,7 +128,6 @@ namespace InnCodeName
                     newMonthList.Add(MonthList[iNew]);
                 }
             }
-            iStart = 0;
 
             BarItem curveI = gPane.AddBar("Income", list, Color.Green);
             curveI.Bar.Fill.Type = FillType.Solid;
@@ -202,10 +201,8 @@ namespace InnCodeName
         public int FindeString(OleDbConnection databaseBox, string sqlstring)
         {
             int i = 0;
-            string sqlstr = sqlstring;
             OleDbCommand cmd = databaseBox.CreateCommand();
-            cmd.CommandText = sqlstr;
-            cmd.ExecuteScalar();
+            cmd.CommandText = sqlstring;
             int count = (int)cmd.ExecuteScalar();
             if (count > 0)
             {
@@ -215,21 +212,18 @@ namespace InnCodeName
         }
         public int CountRowsFunction(OleDbConnection databaseBox, string sqlstring)
         {
-            int iNumRows = 0;
             var cmd = databaseBox.CreateCommand();
             var adapter = new OleDbDataAdapter(cmd);
             var table = new DataTable();
             table.Clear();
             cmd.CommandText = sqlstring;
             adapter.Fill(table);
-            iNumRows = table.Rows.Count;
-            return iNumRows;
+            return table.Rows.Count;
         }
         public DataRowCollection DataTableRows(OleDbConnection databaseBox, string sqlstring)
         {
-            string sqlstr = sqlstring;
             OleDbCommand cmd = databaseBox.CreateCommand();
-            cmd.CommandText = sqlstr;
+            cmd.CommandText = sqlstring;
             OleDbDataAdapter adapter = new OleDbDataAdapter(cmd);
             DataTable dt = new DataTable();
             adapter.Fill(dt);
@@ -237,9 +231,8 @@ namespace InnCodeName
         }
         public string ExecuteQuery(OleDbConnection databaseBox, string sqlstring, string Status, string Month)
         {
-            string sqlstr = sqlstring;
             OleDbCommand cmd = databaseBox.CreateCommand();
-            cmd.CommandText = sqlstr;
+            cmd.CommandText = sqlstring;
             cmd.Parameters.AddWithValue("dateFrom", Month);
             cmd.Parameters.AddWithValue("dateFrom1", Status);
             return cmd.ExecuteScalar().ToString();
@@ -248,9 +241,8 @@ namespace InnCodeName
         public void FillComboBox(ComboBox Box, OleDbConnection databaseBox, string sqlstring, int count)
         {
             Box.Items.Clear();
-            string sqlstr = sqlstring;
             OleDbCommand cmd = databaseBox.CreateCommand();
-            cmd.CommandText = sqlstr;
+            cmd.CommandText = sqlstring;
             OleDbDataAdapter adapter = new OleDbDataAdapter(cmd);
             DataTable dt = new DataTable();
             adapter.Fill(dt);
@@ -270,10 +262,9 @@ namespace InnCodeName
         public void FillTextBox(System.Windows.Forms.TextBox Box, OleDbConnection databaseBox, string sqlstring)
         {
             Box.AutoCompleteCustomSource.Clear();
-            string sqlstr = sqlstring;
             List<string> lstCollect = new List<string>();
             OleDbCommand cmd = databaseBox.CreateCommand();
-            cmd.CommandText = sqlstr;
+            cmd.CommandText = sqlstring;
             OleDbDataAdapter adapter = new OleDbDataAdapter(cmd);
             DataTable dt = new DataTable();
             adapter.Fill(dt);
@@ -286,10 +277,9 @@ namespace InnCodeName
         public void CoolFillTextBox(CoolTextBox Box, OleDbConnection databaseBox, string sqlstring)
         {
             Box.Items.Clear();
-            string sqlstr = sqlstring;
             List<string> lstCollect = new List<string>();
             OleDbCommand cmd = databaseBox.CreateCommand();
-            cmd.CommandText = sqlstr;
+            cmd.CommandText = sqlstring;
             OleDbDataAdapter adapter = new OleDbDataAdapter(cmd);
             DataTable dt = new DataTable();
             adapter.Fill(dt);
@@ -303,10 +293,9 @@ namespace InnCodeName
             OleDbCommand cmdGen = new OleDbCommand();
             cmdGen.CommandText = SQLSTRING;
             cmdGen.Connection = database;
-            int j = -1;
             try
             {
-                j = cmdGen.ExecuteNonQuery();
+                cmdGen.ExecuteNonQuery();
                 MessageBox.Show("Successfully entered into the database!!!", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception ex)
