@@ -35,7 +35,7 @@ namespace InnovationsBudget
             }
             catch
             {
-                DialogResult Result = MessageBox.Show("Connection with the main database failed! Check configuration.ini file in application folder and check the path of database.", "Master Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Connection with the main database failed! Check configuration.ini file in application folder and check the path of database.", "Master Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             InitializeComponent();
             
@@ -53,7 +53,6 @@ namespace InnovationsBudget
             NewDB.RestoreDirectory = false;
             if (NewDB.ShowDialog() == DialogResult.OK)
             {
-                TreeView TV = new TreeView();
                 string fileToCopy = RooteFile.Text.Replace('\\', Path.DirectorySeparatorChar); //define copy path
                 DatabaseName = NewDB.FileName; //define new path
 

@@ -224,7 +224,7 @@ namespace InnovationsBudget
             }
             catch
             {
-                DialogResult dr = MessageBox.Show("Connection with the main database failed! Check configuration.ini file in application folder and check the path of database.", "Master Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Connection with the main database failed! Check configuration.ini file in application folder and check the path of database.", "Master Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             InitializeComponent();
@@ -260,7 +260,6 @@ namespace InnovationsBudget
             {
                 if (ExpensesButton.Checked == true)
                 {
-                    SqlCommand = "";
                     SqlCommand = "SELECT COUNT(Category) FROM ExpensesGroup WHERE Category='" + this.CategoryBox.Text.Replace("'", "''") + "'";
                     if (InnovationsCode.FindeString(database, SqlCommand) == 0)
                     {
@@ -289,7 +288,6 @@ namespace InnovationsBudget
 
                 if (IncomeButton.Checked == true)
                 {
-                    SqlCommand = "";
                     SqlCommand = "SELECT COUNT(Category) FROM IncomeGroup WHERE Category='" + this.CategoryBox.Text.Replace("'", "''") + "'";
                     if (InnovationsCode.FindeString(database, SqlCommand) == 0)
                     {

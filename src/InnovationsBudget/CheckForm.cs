@@ -56,7 +56,7 @@ namespace InnovationsBudget
             }
             catch
             {
-                DialogResult result = MessageBox.Show("Connection with the main database failed! Check configuration.ini file in application folder and check the path of database.", "Master Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Connection with the main database failed! Check configuration.ini file in application folder and check the path of database.", "Master Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             InitializeComponent();
@@ -261,10 +261,9 @@ namespace InnovationsBudget
                 commandFinal.Parameters.AddWithValue("MonthText", MonthNew);
                 commandFinal.Parameters.AddWithValue("Price", NewValueBox.Text);
                 commandFinal.Parameters.AddWithValue("PriceUnit", NewValueBox.Text);
-                int query = 0;
                 try
                 {
-                    query = commandFinal.ExecuteNonQuery();
+                    commandFinal.ExecuteNonQuery();
                 }
                 catch (Exception ex)
                 {
@@ -278,10 +277,9 @@ namespace InnovationsBudget
                 OleDbCommand commandFinal = new OleDbCommand();
                 commandFinal.CommandText = sqlquery;
                 commandFinal.Connection = database;
-                int query = 0;
                 try
                 {
-                    query = commandFinal.ExecuteNonQuery();
+                    commandFinal.ExecuteNonQuery();
                 }
                 catch (Exception ex)
                 {

@@ -52,7 +52,7 @@ namespace InnovationsBudget
             }
             catch
             {
-                DialogResult dr1 = MessageBox.Show("Connection with the main database failed! Check configuration.ini file" +
+                MessageBox.Show("Connection with the main database failed! Check configuration.ini file" +
                                         " in application folder and check the path of database.", "Master Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             }
@@ -103,8 +103,7 @@ namespace InnovationsBudget
         public void InsertListListBox(ListBox ListObjekat, string SQL, string kolona, string tabela)
         {
            
-            string SQL1 = SQL;
-            OleDbDataAdapter adapter = new OleDbDataAdapter(SQL1, this.database);
+            OleDbDataAdapter adapter = new OleDbDataAdapter(SQL, this.database);
 
             DataSet InideSet = new DataSet();
             adapter.Fill(InideSet, tabela);
@@ -258,7 +257,7 @@ namespace InnovationsBudget
                         OleDbCommand.Connection = this.database;
                         OleDbCommand.Parameters.AddWithValue("?", this.CategoryTextGroup.Text);
                         OleDbCommand.Parameters.AddWithValue("?", this.GroupTextBox.Text);
-                        int count2 = OleDbCommand.ExecuteNonQuery();
+                        OleDbCommand.ExecuteNonQuery();
                         //---------------------------------//
                        
 
@@ -289,7 +288,7 @@ namespace InnovationsBudget
                         OleDbCommand.Connection = this.database;
                         OleDbCommand.Parameters.AddWithValue("?", this.CategoryTextGroup.Text);
                         OleDbCommand.Parameters.AddWithValue("?", this.GroupTextBox.Text);
-                        int count2 = OleDbCommand.ExecuteNonQuery();
+                        OleDbCommand.ExecuteNonQuery();
                         //---------------------------------//
                         
 
@@ -319,7 +318,7 @@ namespace InnovationsBudget
                         OleDbCommand.Connection = this.database;
                         OleDbCommand.Parameters.AddWithValue("?", this.CategoryTextGroup.Text);
                         OleDbCommand.Parameters.AddWithValue("?", this.GroupTextBox.Text);
-                        int count2 = OleDbCommand.ExecuteNonQuery();
+                        OleDbCommand.ExecuteNonQuery();
                         //---------------------------------//
                         
 

@@ -35,7 +35,7 @@ namespace InnovationsBudget
             }
             catch
             {
-                DialogResult result = MessageBox.Show("Connection with the main database failed! Check configuration.ini file in application folder and check the path of database.", "Master Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Connection with the main database failed! Check configuration.ini file in application folder and check the path of database.", "Master Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -85,8 +85,6 @@ namespace InnovationsBudget
             string sqlquery = "";
             string sqlquery2 = "";
             string sqlquery3 = "SELECT ID FROM ExpensesGroup";
-            InnovationsCode.CountRowsFunction(database, sqlquery3);
-
             if (InnovationsCode.CountRowsFunction(database, sqlquery3) == 0)
             {
                 for (int i = 0; i < DataGrid.RowCount; i++)
@@ -101,10 +99,9 @@ namespace InnovationsBudget
                         command.Parameters.AddWithValue("Category", DataGrid.Rows[i].Cells[1].Value.ToString());
                         command.Parameters.AddWithValue("GroupBox", DataGrid.Rows[i].Cells[2].Value.ToString());
                         command.Parameters.AddWithValue("Units", DataGrid.Rows[i].Cells[5].Value.ToString());
-                        int query = -1;
                         try
                         {
-                            query = command.ExecuteNonQuery();
+                            command.ExecuteNonQuery();
                         }
                         catch (Exception ex)
                         {
@@ -122,10 +119,9 @@ namespace InnovationsBudget
                         command2.Parameters.AddWithValue("Category", DataGrid.Rows[i].Cells[1].Value.ToString());
                         command2.Parameters.AddWithValue("GroupBox", DataGrid.Rows[i].Cells[2].Value.ToString());
                         command2.Parameters.AddWithValue("Units", DataGrid.Rows[i].Cells[5].Value.ToString());
-                        int query = -1;
                         try
                         {
-                            query = command2.ExecuteNonQuery();
+                            command2.ExecuteNonQuery();
                         }
                         catch (Exception ex)
                         {
@@ -135,11 +131,11 @@ namespace InnovationsBudget
                     }
                 }
                 ImportData.Enabled = false;
-                DialogResult result = MessageBox.Show("Data successfully imported!!!", "Important Question", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Data successfully imported!!!", "Important Question", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
             {
-                DialogResult result = MessageBox.Show("Data already exist in database. Import data is aborted!", "Important Question", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Data already exist in database. Import data is aborted!", "Important Question", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             string sqlqueryIncome = "SELECT DISTINCT(GroupBox) FROM IncomeGroup";
             string sqlqueryIncomeCat = "SELECT DISTINCT(Category) FROM IncomeGroup";

@@ -34,16 +34,14 @@ namespace InnovationsBudget
             catch
             {
                 // MessageBox-Error
-                DialogResult combinationError = MessageBox.Show("Connection with the main database failed! Check configuration.ini file in application folder and check the path of database.", "Master Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Connection with the main database failed! Check configuration.ini file in application folder and check the path of database.", "Master Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             InitializeComponent();
 
         }
         private void MarketComparasion_Load(object sender, EventArgs e)
         {
-            string sql = "";
             OleDbCommand commandPlus = database.CreateCommand();
-            commandPlus.CommandText = sql;
             commandPlus.CommandText = "SELECT ID,MarketName,Product,Company,PC,Code,PriceUnit,unit FROM MarketTabeleComparation";
             OleDbDataAdapter dataAdapter = new OleDbDataAdapter(commandPlus);
             DataTable dtPlus = new DataTable();
@@ -75,12 +73,9 @@ namespace InnovationsBudget
 
         private void button1_Click(object sender, EventArgs e)
         {
-            string sql = "";
             OleDbCommand commandPlus1 = database.CreateCommand();
-            commandPlus1.CommandText = sql;
 
             OleDbCommand commandPlus2 = database.CreateCommand();
-            commandPlus2.CommandText = sql;
             string[] Comparasion = new string[2];
 
             List<string> listFromCompare1 = new List<string>();
@@ -159,7 +154,6 @@ namespace InnovationsBudget
 
         private void OptimizeButton_Click(object sender, EventArgs e)
         {
-            string sql = "";
             string[] Comparasion = new string[2];
             decimal[] items1 = new decimal[listBoxArtikli.Items.Count];
             decimal[] items2 = new decimal[listBoxArtikli.Items.Count];
@@ -171,10 +165,8 @@ namespace InnovationsBudget
             foreach (string unitas in listBoxArtikli.Items)
             {
                 OleDbCommand commandPlus1 = database.CreateCommand();
-                commandPlus1.CommandText = sql;
 
                 OleDbCommand commandPlus2 = database.CreateCommand();
-                commandPlus2.CommandText = sql;
 
                 commandPlus1.CommandText = "SELECT AVG(PriceUnit) FROM MarketTabeleComparation WHERE MarketName=? AND PC=? ";
                 commandPlus1.Parameters.AddWithValue("dataFrom2", Comparasion[0]);
