@@ -20,7 +20,7 @@ namespace InnovationsBudget
         public int currentRow;
         public  int ColumnIndex;
         public DateTimePicker DataTimePicker;
-        public System.Data.DataTable ReccuringGrid;
+        public System.Data.DataTable ReccuringTable;
         string connectionString;
         public DataGridView ReccuringGridP;
         public ComboBox YearComboP;
@@ -200,43 +200,43 @@ namespace InnovationsBudget
         private void AcceptButton_Click(object sender, EventArgs e)
         {
             //adding string to main table
-            string sqlsatMainBase = "";
+            string NextDate = "";
             string sqlsatBase = "SELECT ID,Month,ShortForm,Days,Season FROM MonthBase";
             MonthBase = InnovationsCode.MonthBaseTable(database, sqlsatBase);
-            DateTime DataRec =System.Convert.ToDateTime(ReccuringGrid.Rows[currentRow][4].ToString()).Date;
-            if (ReccuringGrid.Rows[currentRow][14].ToString() == "Day")
+            DateTime DataRec =System.Convert.ToDateTime(ReccuringTable.Rows[currentRow][4].ToString()).Date;
+            if (ReccuringTable.Rows[currentRow][14].ToString() == "Day")
             {
-                sqlsatMainBase = DataRec.AddDays(1).ToShortDateString();
+                NextDate = DataRec.AddDays(1).ToShortDateString();
             }
-            if (ReccuringGrid.Rows[currentRow][14].ToString() == "Week")
+            if (ReccuringTable.Rows[currentRow][14].ToString() == "Week")
             {
-                sqlsatMainBase = DataRec.AddDays(7).ToShortDateString();
+                NextDate = DataRec.AddDays(7).ToShortDateString();
             }
-            if (ReccuringGrid.Rows[currentRow][14].ToString() == "Month")
+            if (ReccuringTable.Rows[currentRow][14].ToString() == "Month")
             {
-                sqlsatMainBase = DataRec.AddMonths(1).ToShortDateString();
+                NextDate = DataRec.AddMonths(1).ToShortDateString();
             }
-            if (ReccuringGrid.Rows[currentRow][14].ToString() == "Year")
+            if (ReccuringTable.Rows[currentRow][14].ToString() == "Year")
             {
-                sqlsatMainBase = DataRec.AddYears(1).ToShortDateString();
+                NextDate = DataRec.AddYears(1).ToShortDateString();
             }
             string sqlsatMain = "INSERT INTO InnBudget(DayBox,MonthText,SesoneBox,DataTimeBox,Category,GroupComboBox,Market,Notes,QtyBox,PriceUnit,Price,StatusTrans,UnitsLabel) VALUES(?,?,?,?,?,?,?,?,?,?,?,?,?);";
             OleDbCommand commandInsert = new OleDbCommand();
             commandInsert.CommandText = sqlsatMain;
             commandInsert.Connection = database;
-            commandInsert.Parameters.AddWithValue("DayBox", ReccuringGrid.Rows[currentRow][1].ToString());
-            commandInsert.Parameters.AddWithValue("MonthText", ReccuringGrid.Rows[currentRow][2].ToString());
-            commandInsert.Parameters.AddWithValue("SesoneBox", ReccuringGrid.Rows[currentRow][3].ToString());
-            commandInsert.Parameters.AddWithValue("DataTimeBox", System.Convert.ToDateTime(ReccuringGrid.Rows[currentRow][4].ToString()).ToShortDateString());
-            commandInsert.Parameters.AddWithValue("Category", ReccuringGrid.Rows[currentRow][5].ToString());
-            commandInsert.Parameters.AddWithValue("GroupComboBox", ReccuringGrid.Rows[currentRow][6].ToString());
-            commandInsert.Parameters.AddWithValue("Market", ReccuringGrid.Rows[currentRow][7].ToString());
-            commandInsert.Parameters.AddWithValue("Notes", ReccuringGrid.Rows[currentRow][8].ToString());
-            commandInsert.Parameters.AddWithValue("QtyBox", ReccuringGrid.Rows[currentRow][9].ToString());
+            commandInsert.Parameters.AddWithValue("DayBox", ReccuringTable.Rows[currentRow][1].ToString());
+            commandInsert.Parameters.AddWithValue("MonthText", ReccuringTable.Rows[currentRow][2].ToString());
+            commandInsert.Parameters.AddWithValue("SesoneBox", ReccuringTable.Rows[currentRow][3].ToString());
+            commandInsert.Parameters.AddWithValue("DataTimeBox", System.Convert.ToDateTime(ReccuringTable.Rows[currentRow][4].ToString()).ToShortDateString());
+            commandInsert.Parameters.AddWithValue("Category", ReccuringTable.Rows[currentRow][5].ToString());
+            commandInsert.Parameters.AddWithValue("GroupComboBox", ReccuringTable.Rows[currentRow][6].ToString());
+            commandInsert.Parameters.AddWithValue("Market", ReccuringTable.Rows[currentRow][7].ToString());
+            commandInsert.Parameters.AddWithValue("Notes", ReccuringTable.Rows[currentRow][8].ToString());
+            commandInsert.Parameters.AddWithValue("QtyBox", ReccuringTable.Rows[currentRow][9].ToString());
             commandInsert.Parameters.AddWithValue("PriceUnit", NewValueBox.Text);
             commandInsert.Parameters.AddWithValue("Price", NewValueBox.Text);
-            commandInsert.Parameters.AddWithValue("StatusTrans", ReccuringGrid.Rows[currentRow][12].ToString());
-            commandInsert.Parameters.AddWithValue("UnitsLabel", ReccuringGrid.Rows[currentRow][13].ToString());
+            commandInsert.Parameters.AddWithValue("StatusTrans", ReccuringTable.Rows[currentRow][12].ToString());
+            commandInsert.Parameters.AddWithValue("UnitsLabel", ReccuringTable.Rows[currentRow][13].ToString());
             try
             {
                 commandInsert.ExecuteNonQuery();
@@ -247,17 +247,17 @@ namespace InnovationsBudget
                 return;
             }
 
-            if (ReccuringGrid.Rows[currentRow][16].ToString() == "R")
+            if (ReccuringTable.Rows[currentRow][16].ToString() == "R")
             {
 
                 string sqlquery = "";
-                int CurrentYear = System.Convert.ToDateTime(sqlsatMainBase).Year;
-                string MonthNew = MonthBase.Rows[System.Convert.ToDateTime(sqlsatMainBase).Month - 1]["Month"].ToString() + "," + CurrentYear.ToString();
+                int CurrentYear = System.Convert.ToDateTime(NextDate).Year;
+                string MonthNew = MonthBase.Rows[System.Convert.ToDateTime(NextDate).Month - 1]["Month"].ToString() + "," + CurrentYear.ToString();
                 sqlquery = "UPDATE InnBudgetR SET   DataTimeBox=?, MonthText=?, Price=?, PriceUnit=? WHERE ID=" + IDIntv + "";
                 OleDbCommand commandFinal = new OleDbCommand();
                 commandFinal.CommandText = sqlquery;
                 commandFinal.Connection = database;
-                commandFinal.Parameters.AddWithValue("DataTimeBox", System.Convert.ToDateTime(sqlsatMainBase).ToShortDateString());
+                commandFinal.Parameters.AddWithValue("DataTimeBox", System.Convert.ToDateTime(NextDate).ToShortDateString());
                 commandFinal.Parameters.AddWithValue("MonthText", MonthNew);
                 commandFinal.Parameters.AddWithValue("Price", NewValueBox.Text);
                 commandFinal.Parameters.AddWithValue("PriceUnit", NewValueBox.Text);
@@ -270,7 +270,7 @@ namespace InnovationsBudget
                     MessageBox.Show(ex.Message);
                 }
             }
-            if (ReccuringGrid.Rows[currentRow][16].ToString() == "N")
+            if (ReccuringTable.Rows[currentRow][16].ToString() == "N")
             {
                 string sqlquery = "";
                 sqlquery = "DELETE FROM InnBudgetR WHERE ID=" + IDIntv + "";
@@ -303,7 +303,7 @@ namespace InnovationsBudget
             OleDbDataAdapter adapter = new OleDbDataAdapter(command);
             DataTable table = new DataTable();
             adapter.Fill(table);
-            ReccuringGrid = table;
+            ReccuringTable = table;
             currentRow = table.Rows.IndexOf(table.Select("ID=" + IDIntv)[0]); //the list may be sorted otherwise than the table
             NewValueBox.Text = table.Rows[currentRow][11].ToString();
             NewValueBox.Select();
