@@ -188,17 +188,17 @@ namespace InnovationsBudget
             count = 0;
             decimal alfa1 = 0;
             decimal alfa2 = 0;
-            decimal test = 0;
+            decimal average = 0;
             RichTextCompare1.Text += Comparation1.Text + ":" + '\n';
             RichTextCompare2.Text += Comparation2.Text + ":" + '\n';
             foreach (string unitas in listBoxArtikli.Items)
             {
-                test = items1[count];
-                alfa1 = test + alfa1;
-                RichTextCompare1.Text = RichTextCompare1.Text + unitas + "\t" + test + '\n';
-                test = items2[count];
-                RichTextCompare2.Text = RichTextCompare2.Text + unitas + "\t" + test + '\n';
-                alfa2 = test + alfa2;
+                average = items1[count];
+                alfa1 = average + alfa1;
+                RichTextCompare1.Text = RichTextCompare1.Text + unitas + "\t" + average + '\n';
+                average = items2[count];
+                RichTextCompare2.Text = RichTextCompare2.Text + unitas + "\t" + average + '\n';
+                alfa2 = average + alfa2;
                 count = count + 1;
             }
             RichTextCompare1.Text += '\n' + "Optimization Index:" + '\t' + decimal.Round((count == 0 ? 0 : alfa1 / count),2) + '\n';
